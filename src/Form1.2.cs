@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -850,6 +852,480 @@ namespace CybeRa._0_Final
                     tbInch.SelectionStart = tbInch.Text.Length;
                     break;
             }
+        }
+        private void cmdConnect_Click(object sender, EventArgs e)
+        {
+            printinf = "";
+            PrinterInfo();
+            if (printinf.IndexOf("Model value=") < 0)
+            {
+                Meldung("No controller answers at \"" + tbIP.Text + "\".", MessageBoxIcon.Error);
+                return;
+            }
+            tbModel.Text = InfoWert("Model");
+            tbSerial.Text = InfoWert("SerialNumber");
+            tbFirmware.Text = InfoWert("Firmware");
+            tbController.Text = InfoWert("Controller");
+            foreach (Control c in new Control[] { cmdOnline, cmdEnter, cmdEscape, cmdIncrease, cmdDecrease, cmdPrevious, cmdNext,
+                cmdSaveEEprom, cmdSendConfig, cmdEditWord, cmdEditLines, cmdShowConfigs, cmdOnlineStatus, cmdRFMDown, cmdBufferdump,
+                gbFonts, gbTransfer, gbRFM, gbConfiguration })
+            {
+                c.Enabled = true;
+            }
+            timerPanel.Start();
+            EepromLesen();
+        }
+
+        /// <summary>
+        /// The text between the quotes of NAME value="..." on the info page in printinf.
+        /// </summary>
+        private string InfoWert(string name)
+        {
+            string wert = printinf.Substring(printinf.IndexOf(name + " value=\"") + name.Length + 8);
+            return wert.Substring(0, wert.IndexOf("\""));
+        }
+
+        /// <summary>
+        /// TimeoutWebClient with the credentials, whose requests go to the mpxapi functions of the
+        /// controller at ip. The panel's 500 ms are too short for a read that carries data, or
+        /// is the first of its kind after the program starts.
+        /// </summary>
+        private TimeoutWebClient Verbindung(string ip, int timeOut)
+        {
+            TimeoutWebClient wc = new TimeoutWebClient();
+            wc.TimeOut = timeOut;
+            wc.Credentials = new NetworkCredential(user, password);
+            wc.BaseAddress = "http://" + ip + "/mpxapi/";
+            return wc;
+        }
+
+        /// <summary>
+        /// Reads an mpxapi function's text; null, after an error message, when the controller
+        /// does not answer.
+        /// </summary>
+        private string Lesen(string funktion, string was)
+        {
+            try
+            {
+                return Verbindung(tbIP.Text, 2000).DownloadString(funktion);
+            }
+            catch
+            {
+                Meldung("An error occured - " + was + " could not be read.", MessageBoxIcon.Error);
+                return null;
+            }
+        }
+
+        private void Meldung(string text, MessageBoxIcon icon)
+        {
+            MessageBox.Show(text, "IXVATOR MP-Config 5.0", MessageBoxButtons.OK, icon);
+        }
+
+        private bool Frage(string text)
+        {
+            return MessageBox.Show(text, "IXVATOR MP-Config 5.0", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+        }
+
+        /// <summary>
+        /// Sends befehl as one job and reports meldung when it went out.
+        /// </summary>
+        private void Senden(string befehl, string meldung)
+        {
+            this.befehl = befehl;
+            erzeugen(befehl);
+            befehlen(file);
+            if (abbruch == false)
+                Meldung(meldung, MessageBoxIcon.Information);
+        }
+
+        /// <summary>
+        /// ofdOpen picks a file; the job ESC kommando goes out first (none when null), then the
+        /// file as it is.
+        /// </summary>
+        private void DateiSenden(string kommando, string meldung)
+        {
+            if (ofdOpen.ShowDialog() != DialogResult.OK)
+                return;
+            if (kommando != null)
+            {
+                befehl = esc + kommando;
+                erzeugen(befehl);
+                befehlen(file);
+                if (abbruch == true)
+                    return;
+            }
+            befehlen(ofdOpen.FileName);
+            if (abbruch == false)
+                Meldung(meldung, MessageBoxIcon.Information);
+        }
+
+        /// <summary>
+        /// A save dialog, then the bytes of the mpxapi function into the chosen file.
+        /// </summary>
+        private void Herunterladen(string funktion, string was)
+        {
+            SaveFileDialog sfd = new SaveFileDialog();
+            sfd.Title = "Save the " + was;
+            if (sfd.ShowDialog() != DialogResult.OK)
+                return;
+            try
+            {
+                Verbindung(tbIP.Text, 10000).DownloadFile(funktion, sfd.FileName);
+                Meldung("The " + was + " has been saved to " + sfd.FileName + ".", MessageBoxIcon.Information);
+            }
+            catch
+            {
+                Meldung("An error occured - the " + was + " could not be downloaded.", MessageBoxIcon.Error);
+            }
+        }
+
+        private void timerPanel_Tick(object sender, EventArgs e)
+        {
+            if (!bgwPanel.IsBusy)
+                bgwPanel.RunWorkerAsync(tbIP.Text);
+            tbPanel.Text = anzeige;
+        }
+
+        private void bgwPanel_DoWork(object sender, DoWorkEventArgs e)
+        {
+            try
+            {
+                anzeige = Verbindung((string)e.Argument, 500).DownloadString("getDisplay()");
+            }
+            catch
+            {
+            }
+        }
+
+        private void cmdOnline_Click(object sender, EventArgs e)
+        {
+            Taste("Online");
+        }
+
+        private void cmdEnter_Click(object sender, EventArgs e)
+        {
+            Taste("Enter");
+        }
+
+        private void cmdEscape_Click(object sender, EventArgs e)
+        {
+            Taste("Escape");
+        }
+
+        private void cmdIncrease_Click(object sender, EventArgs e)
+        {
+            Taste("Increase");
+        }
+
+        private void cmdDecrease_Click(object sender, EventArgs e)
+        {
+            Taste("Decrease");
+        }
+
+        private void cmdPrevious_Click(object sender, EventArgs e)
+        {
+            Taste("Previous");
+        }
+
+        private void cmdNext_Click(object sender, EventArgs e)
+        {
+            Taste("Next");
+        }
+
+        /// <summary>
+        /// Presses a key of the controller's panel; the display shows the result at the next poll.
+        /// </summary>
+        private void Taste(string name)
+        {
+            try
+            {
+                Verbindung(tbIP.Text, 500).DownloadString("pressKey(" + name + ")");
+            }
+            catch
+            {
+            }
+        }
+
+        private void EepromLesen()
+        {
+            if (!bgwEeprom.IsBusy)
+                bgwEeprom.RunWorkerAsync(tbIP.Text);
+        }
+
+        private void bgwEeprom_DoWork(object sender, DoWorkEventArgs e)
+        {
+            try
+            {
+                string[] worte = Verbindung((string)e.Argument, 2000).DownloadString("getEeprom()").Split(new char[0], StringSplitOptions.RemoveEmptyEntries);
+                // Only the UI thread may set the boxes.
+                this.Invoke((MethodInvoker)delegate
+                {
+                    for (int i = 1; i <= 64; i++)
+                        Wort(i).Text = worte[i - 1];
+                });
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// The grid's box of config word i (1-64).
+        /// </summary>
+        private TextBox Wort(int i)
+        {
+            return (TextBox)gbPanel.Controls["tbEEPROM" + i.ToString("00")];
+        }
+
+        private void cmdSaveEEprom_Click(object sender, EventArgs e)
+        {
+            if (sfdSave.ShowDialog() != DialogResult.OK)
+                return;
+            string inhalt = "";
+            for (int i = 1; i <= 64; i++)
+                inhalt += Wort(i).Text + (i % 16 == 0 ? "\r\n" : " ");
+            File.WriteAllText(sfdSave.FileName, inhalt);
+            Meldung("Eeprom saved to " + sfdSave.FileName + ".", MessageBoxIcon.Information);
+        }
+
+        private void cmdSendConfig_Click(object sender, EventArgs e)
+        {
+            if (ofdOpen.ShowDialog() != DialogResult.OK)
+                return;
+            string name = Path.GetFileName(ofdOpen.FileName);
+            string[] worte = File.ReadAllText(ofdOpen.FileName).Split(new char[0], StringSplitOptions.RemoveEmptyEntries);
+            if (worte.Length != 64)
+            {
+                Meldung(name + " holds no 64 config words - nothing sent.", MessageBoxIcon.Error);
+                return;
+            }
+            WorteSenden(worte, "Do you want to send the config file " + name + " to the printer?", "Config file " + name + " sent.");
+        }
+
+        private void cmdEditWord_Click(object sender, EventArgs e)
+        {
+            Form5 f2 = new Form5();
+            f2.Text = "Edit Config Word";
+            f2.lblMacro.Text = "Choose the config word: ";
+            for (int i = 1; i <= 48; i++)
+                f2.cbMacro.Items.Add(i.ToString("00"));
+            f2.cbMacro.SelectedIndex = 0;
+            f2.ShowDialog();
+            int nr;
+            if (f2.confirm == false || !int.TryParse(f2.cbMacro.Text, out nr) || nr < 1 || nr > 48)
+                return;
+            string wort = "config word " + nr.ToString("00");
+            Form5 f3 = new Form5();
+            f3.Text = "Edit Config Word";
+            f3.lblMacro.Text = "Value of " + wort + ": ";
+            f3.cbMacro.Text = Wort(nr).Text;
+            f3.ShowDialog();
+            if (f3.confirm == false)
+                return;
+            string[] werte = new string[48];
+            werte[nr - 1] = f3.cbMacro.Text.ToUpper();
+            WorteSenden(werte, "Do you want to set " + wort + " to " + werte[nr - 1] + "?", "Changed " + wort + " to " + werte[nr - 1] + ".");
+        }
+
+        private void cmdEditLines_Click(object sender, EventArgs e)
+        {
+            Form3 f2 = new Form3();
+            for (int i = 1; i <= 48; i++)
+                f2.Controls["tbEEPROM" + i.ToString("00")].Text = Wort(i).Text;
+            f2.ShowDialog();
+            if (f2.ok == false)
+                return;
+            string[] werte = new string[48];
+            for (int i = 1; i <= 48; i++)
+            {
+                if (f2.Controls["tbEEPROM" + i.ToString("00")].Text != Wort(i).Text)
+                    werte[i - 1] = f2.Controls["tbEEPROM" + i.ToString("00")].Text;
+            }
+            WorteSenden(werte, null, "Eeprom lines sent.");
+        }
+
+        /// <summary>
+        /// Writes the config words 01-48 whose value is not null in one job, then ESC re, once
+        /// frage is answered Yes (asks nothing when frage is null); reports and reads the grid
+        /// again. Nothing is sent when no value is given, or one is not four hex digits.
+        /// </summary>
+        private void WorteSenden(string[] werte, string frage, string meldung)
+        {
+            string job = "";
+            for (int i = 0; i < 48; i++)
+            {
+                int wert;
+                if (werte[i] == null)
+                    continue;
+                if (werte[i].Length != 4 || !int.TryParse(werte[i], NumberStyles.HexNumber, null, out wert))
+                {
+                    Meldung("Config word " + (i + 1).ToString("00") + " is not four hex digits: \"" + werte[i] + "\" - no changes made.", MessageBoxIcon.Error);
+                    return;
+                }
+                job += esc + "ee" + (i + 1).ToString("000") + " " + werte[i];
+            }
+            if (job == "" || (frage != null && !Frage(frage)))
+                return;
+            Senden(job + esc + "re", meldung);
+            if (abbruch == false)
+                EepromLesen();
+        }
+
+        private void tbBin_TextChanged(object sender, EventArgs e)
+        {
+            ushort wert = 0;
+            try
+            {
+                wert = Convert.ToUInt16(tbBin.Text, 2);
+            }
+            catch
+            {
+            }
+            Wandeln(wert, tbBin);
+        }
+
+        private void tbDez_TextChanged(object sender, EventArgs e)
+        {
+            ushort wert;
+            ushort.TryParse(tbDez.Text, out wert);
+            Wandeln(wert, tbDez);
+        }
+
+        private void tbHex_TextChanged(object sender, EventArgs e)
+        {
+            ushort wert;
+            ushort.TryParse(tbHex.Text, NumberStyles.HexNumber, null, out wert);
+            Wandeln(wert, tbHex);
+        }
+
+        private void BitBoxen(object sender, EventArgs e)
+        {
+            int wert = 0;
+            for (int i = 0; i < 16; i++)
+            {
+                if (Bit(i).Checked)
+                    wert += 1 << i;
+            }
+            Wandeln(wert, sender);
+        }
+
+        /// <summary>
+        /// The converter's bit box of value 2^i.
+        /// </summary>
+        private CheckBox Bit(int i)
+        {
+            return (CheckBox)gbConverter.Controls["cbBit" + (i + 1).ToString("00")];
+        }
+
+        /// <summary>
+        /// Shows wert in every box of the converter but quelle, the one that changed. The changes
+        /// it makes raise the handlers again; wandeln makes them return at once.
+        /// </summary>
+        private void Wandeln(int wert, object quelle)
+        {
+            if (wandeln)
+                return;
+            wandeln = true;
+            if (quelle != tbBin)
+                tbBin.Text = Convert.ToString(wert, 2).PadLeft(16, '0');
+            if (quelle != tbDez)
+                tbDez.Text = wert.ToString();
+            if (quelle != tbHex)
+                tbHex.Text = wert.ToString("X4");
+            for (int i = 0; i < 16; i++)
+                Bit(i).Checked = ((wert >> i) & 1) == 1;
+            wandeln = false;
+        }
+
+        private void toolTip1_Popup(object sender, PopupEventArgs e)
+        {
+            // Only the config word boxes have tooltips: the converter shows the word's bits.
+            tbHex.Text = e.AssociatedControl.Text;
+        }
+
+        private void cmdRestart_Click(object sender, EventArgs e)
+        {
+            if (Frage("Do you really want to restart the controller?"))
+                Senden(esc + "re", "Controller restarted.");
+        }
+
+        private void cmdESC_Click(object sender, EventArgs e)
+        {
+            tbTransfer.AppendText(esc.ToString());
+        }
+
+        private void cmdSendCommand_Click(object sender, EventArgs e)
+        {
+            Senden(tbTransfer.Text, "Command sent.");
+        }
+
+        private void cmdSendFile_Click(object sender, EventArgs e)
+        {
+            DateiSenden(null, "File sent.");
+        }
+
+        private void cmdDeleteRFM_Click(object sender, EventArgs e)
+        {
+            if (Frage("Do you really want to delete all RFM data?"))
+                Senden(esc + "rd", "All RFM data deleted.");
+        }
+
+        private void cmdSendtoRFM_Click(object sender, EventArgs e)
+        {
+            DateiSenden("rf", "File sent to RFM.");
+        }
+
+        private void cmdSendtoTemp_Click(object sender, EventArgs e)
+        {
+            DateiSenden("rt", "File sent to temp. memory.");
+        }
+
+        private void cmdAdd_Click(object sender, EventArgs e)
+        {
+            DateiSenden("fa", "Fontbank added.");
+        }
+
+        private void cmdErase_Click(object sender, EventArgs e)
+        {
+            string banken = Lesen("getFontbanks()", "the font banks");
+            if (banken == null)
+                return;
+            Form5 f2 = new Form5();
+            f2.Text = "Delete Fontbank";
+            f2.lblMacro.Text = "Choose the font bank: ";
+            f2.cbMacro.Items.AddRange(banken.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries));
+            f2.ShowDialog();
+            if (f2.confirm == true && f2.cbMacro.Text.Length >= 2 && Frage("Do you really want to delete the font bank " + f2.cbMacro.Text + "?"))
+                Senden(esc + "fd " + f2.cbMacro.Text.Substring(0, 2), "Fontbank " + f2.cbMacro.Text + " deleted.");
+        }
+
+        private void cmdShowFonts_Click(object sender, EventArgs e)
+        {
+            string banken = Lesen("getFontbanks()", "the font banks");
+            if (banken != null)
+                Meldung(banken, MessageBoxIcon.Information);
+        }
+
+        private void cmdShowConfigs_Click(object sender, EventArgs e)
+        {
+            string configs = Lesen("getUserConfigs()", "the user configs");
+            if (configs != null)
+                Meldung(configs, MessageBoxIcon.Information);
+        }
+
+        private void cmdOnlineStatus_Click(object sender, EventArgs e)
+        {
+            Senden(esc + "ps", "Online status sheet sent to the printer.");
+        }
+
+        private void cmdRFMDown_Click(object sender, EventArgs e)
+        {
+            Herunterladen("getRfmData()", "RFM data");
+        }
+
+        private void cmdBufferdump_Click(object sender, EventArgs e)
+        {
+            Herunterladen("getBufferDump()", "buffer dump");
         }
     }
 }

@@ -11,6 +11,24 @@ namespace CybeRa._0_Final
     public partial class Form1 : Form
     {
         /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
         /// Panel keys, printer actions and groups start disabled; both converters always stay
         /// usable.
         /// </summary>
@@ -2188,6 +2206,229 @@ namespace CybeRa._0_Final
             this.gbConPix.PerformLayout();
             this.ResumeLayout(false);
 
+        }
+        private System.Windows.Forms.GroupBox gbPanel;
+        private System.Windows.Forms.Button cmdShowConfigs;
+        private System.Windows.Forms.WebBrowser webBrowser1;
+        private System.Windows.Forms.Button cmdEditLines;
+        private System.Windows.Forms.Button cmdEditWord;
+        private System.Windows.Forms.Button cmdSendConfig;
+        private System.Windows.Forms.Button cmdSaveEEprom;
+        private System.Windows.Forms.Button cmdBufferdump;
+        private System.Windows.Forms.Button cmdRFMDown;
+        private System.Windows.Forms.Button cmdOnlineStatus;
+        private System.Windows.Forms.Button cmdConnect;
+        private System.Windows.Forms.TextBox tbController;
+        private System.Windows.Forms.Label lblMPC;
+        private System.Windows.Forms.TextBox tbFirmware;
+        private System.Windows.Forms.Label lblFirmware;
+        private System.Windows.Forms.TextBox tbSerial;
+        private System.Windows.Forms.Label lblSerial;
+        private System.Windows.Forms.TextBox tbModel;
+        private System.Windows.Forms.Label lblModel;
+        private System.Windows.Forms.TextBox tbIP;
+        private System.Windows.Forms.Label lblIP;
+        private System.Windows.Forms.TextBox tbEEPROM64;
+        private System.Windows.Forms.TextBox tbEEPROM63;
+        private System.Windows.Forms.TextBox tbEEPROM62;
+        private System.Windows.Forms.TextBox tbEEPROM61;
+        private System.Windows.Forms.TextBox tbEEPROM60;
+        private System.Windows.Forms.TextBox tbEEPROM59;
+        private System.Windows.Forms.TextBox tbEEPROM58;
+        private System.Windows.Forms.TextBox tbEEPROM57;
+        private System.Windows.Forms.TextBox tbEEPROM56;
+        private System.Windows.Forms.TextBox tbEEPROM55;
+        private System.Windows.Forms.TextBox tbEEPROM54;
+        private System.Windows.Forms.TextBox tbEEPROM53;
+        private System.Windows.Forms.TextBox tbEEPROM52;
+        private System.Windows.Forms.TextBox tbEEPROM51;
+        private System.Windows.Forms.TextBox tbEEPROM50;
+        private System.Windows.Forms.TextBox tbEEPROM49;
+        private System.Windows.Forms.TextBox tbEEPROM48;
+        private System.Windows.Forms.TextBox tbEEPROM47;
+        private System.Windows.Forms.TextBox tbEEPROM46;
+        private System.Windows.Forms.TextBox tbEEPROM45;
+        private System.Windows.Forms.TextBox tbEEPROM44;
+        private System.Windows.Forms.TextBox tbEEPROM43;
+        private System.Windows.Forms.TextBox tbEEPROM42;
+        private System.Windows.Forms.TextBox tbEEPROM41;
+        private System.Windows.Forms.TextBox tbEEPROM40;
+        private System.Windows.Forms.TextBox tbEEPROM39;
+        private System.Windows.Forms.TextBox tbEEPROM38;
+        private System.Windows.Forms.TextBox tbEEPROM37;
+        private System.Windows.Forms.TextBox tbEEPROM36;
+        private System.Windows.Forms.TextBox tbEEPROM35;
+        private System.Windows.Forms.TextBox tbEEPROM34;
+        private System.Windows.Forms.TextBox tbEEPROM33;
+        private System.Windows.Forms.TextBox tbEEPROM32;
+        private System.Windows.Forms.TextBox tbEEPROM31;
+        private System.Windows.Forms.TextBox tbEEPROM30;
+        private System.Windows.Forms.TextBox tbEEPROM29;
+        private System.Windows.Forms.TextBox tbEEPROM28;
+        private System.Windows.Forms.TextBox tbEEPROM27;
+        private System.Windows.Forms.TextBox tbEEPROM26;
+        private System.Windows.Forms.TextBox tbEEPROM25;
+        private System.Windows.Forms.TextBox tbEEPROM24;
+        private System.Windows.Forms.TextBox tbEEPROM23;
+        private System.Windows.Forms.TextBox tbEEPROM22;
+        private System.Windows.Forms.TextBox tbEEPROM21;
+        private System.Windows.Forms.TextBox tbEEPROM20;
+        private System.Windows.Forms.TextBox tbEEPROM19;
+        private System.Windows.Forms.TextBox tbEEPROM18;
+        private System.Windows.Forms.TextBox tbEEPROM17;
+        private System.Windows.Forms.TextBox tbEEPROM16;
+        private System.Windows.Forms.TextBox tbEEPROM15;
+        private System.Windows.Forms.TextBox tbEEPROM14;
+        private System.Windows.Forms.TextBox tbEEPROM13;
+        private System.Windows.Forms.TextBox tbEEPROM12;
+        private System.Windows.Forms.TextBox tbEEPROM11;
+        private System.Windows.Forms.TextBox tbEEPROM10;
+        private System.Windows.Forms.TextBox tbEEPROM09;
+        private System.Windows.Forms.TextBox tbEEPROM08;
+        private System.Windows.Forms.TextBox tbEEPROM07;
+        private System.Windows.Forms.TextBox tbEEPROM06;
+        private System.Windows.Forms.TextBox tbEEPROM05;
+        private System.Windows.Forms.TextBox tbEEPROM04;
+        private System.Windows.Forms.TextBox tbEEPROM03;
+        private System.Windows.Forms.TextBox tbEEPROM02;
+        private System.Windows.Forms.TextBox tbEEPROM01;
+        private System.Windows.Forms.Button cmdNext;
+        private System.Windows.Forms.Button cmdPrevious;
+        private System.Windows.Forms.Button cmdDecrease;
+        private System.Windows.Forms.Button cmdIncrease;
+        private System.Windows.Forms.Button cmdEscape;
+        private System.Windows.Forms.Button cmdEnter;
+        private System.Windows.Forms.Button cmdOnline;
+        private System.Windows.Forms.TextBox tbPanel;
+        private System.ComponentModel.BackgroundWorker bgwPanel;
+        private System.Windows.Forms.Timer timerPanel;
+        private System.ComponentModel.BackgroundWorker bgwEeprom;
+        private System.Windows.Forms.SaveFileDialog sfdSave;
+        private System.Windows.Forms.GroupBox gbConverter;
+        private System.Windows.Forms.Label lblBit1;
+        private System.Windows.Forms.Label lblBit2;
+        private System.Windows.Forms.Label lblBit3;
+        private System.Windows.Forms.Label lblBit4;
+        private System.Windows.Forms.Label lblBit5;
+        private System.Windows.Forms.Label lblBit6;
+        private System.Windows.Forms.Label lblBit7;
+        private System.Windows.Forms.Label lblBit8;
+        private System.Windows.Forms.Label lblBit9;
+        private System.Windows.Forms.Label lblBit10;
+        private System.Windows.Forms.Label lblBit11;
+        private System.Windows.Forms.Label lblBit12;
+        private System.Windows.Forms.Label lblBit13;
+        private System.Windows.Forms.Label lblBit14;
+        private System.Windows.Forms.Label lblBit15;
+        private System.Windows.Forms.Label lblBit16;
+        private System.Windows.Forms.TextBox tbHex;
+        private System.Windows.Forms.Label lblHex;
+        private System.Windows.Forms.TextBox tbDez;
+        private System.Windows.Forms.Label lblDec;
+        private System.Windows.Forms.TextBox tbBin;
+        private System.Windows.Forms.Label lblBin;
+        private System.Windows.Forms.CheckBox cbBit01;
+        private System.Windows.Forms.CheckBox cbBit02;
+        private System.Windows.Forms.CheckBox cbBit03;
+        private System.Windows.Forms.CheckBox cbBit04;
+        private System.Windows.Forms.CheckBox cbBit05;
+        private System.Windows.Forms.CheckBox cbBit06;
+        private System.Windows.Forms.CheckBox cbBit07;
+        private System.Windows.Forms.CheckBox cbBit08;
+        private System.Windows.Forms.CheckBox cbBit09;
+        private System.Windows.Forms.CheckBox cbBit10;
+        private System.Windows.Forms.CheckBox cbBit11;
+        private System.Windows.Forms.CheckBox cbBit12;
+        private System.Windows.Forms.CheckBox cbBit13;
+        private System.Windows.Forms.CheckBox cbBit14;
+        private System.Windows.Forms.CheckBox cbBit15;
+        private System.Windows.Forms.CheckBox cbBit16;
+        private System.Windows.Forms.GroupBox gbFonts;
+        private System.Windows.Forms.Button cmdErase;
+        private System.Windows.Forms.Button cmdShowFonts;
+        private System.Windows.Forms.Button cmdAdd;
+        private System.Windows.Forms.GroupBox gbTransfer;
+        private System.Windows.Forms.TextBox tbTest;
+        private System.Windows.Forms.Button cmdSendFile;
+        private System.Windows.Forms.Button cmdSendCommand;
+        private System.Windows.Forms.Button cmdESC;
+        private System.Windows.Forms.TextBox tbTransfer;
+        private System.Windows.Forms.GroupBox gbRFM;
+        private System.Windows.Forms.Button cmdSendtoTemp;
+        private System.Windows.Forms.Button cmdSendtoRFM;
+        private System.Windows.Forms.Button cmdDeleteRFM;
+        private System.Windows.Forms.GroupBox gbConfiguration;
+        private System.Windows.Forms.Button cmdRestart;
+        private System.Windows.Forms.Button cmdTime;
+        private System.Windows.Forms.Button cmdFactory;
+        private System.Windows.Forms.Button cmdTransparent;
+        private System.Windows.Forms.Button cmdPrintDirection;
+        private System.Windows.Forms.Button cmdCodepage;
+        private System.Windows.Forms.Button cmdEmulation;
+        private System.Windows.Forms.Button cmdLanguage;
+        private System.Windows.Forms.Button cmdV24;
+        private System.Windows.Forms.OpenFileDialog ofdOpen;
+        private System.Windows.Forms.ToolTip toolTip1;
+        private System.Windows.Forms.GroupBox gbConPix;
+        private System.Windows.Forms.TextBox tbInch;
+        private System.Windows.Forms.Label lblInch;
+        private System.Windows.Forms.TextBox tbMilli;
+        private System.Windows.Forms.Label lblMilli;
+        private System.Windows.Forms.TextBox tbDot;
+        private System.Windows.Forms.Label lblDot;
+
+        string befehl = "";            // Befehl für den nächsten Job
+        char esc = (char)27;
+        string file = "";              // zuletzt erzeugte Job-Datei
+        bool abbruch = false;          // true, wenn der letzte Job nicht gesendet wurde
+        string printinf = "";          // Printer-Info-Seite des Controllers
+        string user = "admin";
+        string password = "admin";
+        string pfad = "";              // Ordner der Job-Dateien
+        int jzaehler = 0;              // Nummer der nächsten Job-Datei
+        string anzeige = "Not Connected";  // letzter Text des Displays, von bgwPanel gelesen
+        bool wandeln = false;          // true, solange Wandeln die Boxen des Konverters setzt
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            pfad = Path.GetTempPath();
+        }
+
+        /// <summary>
+        /// Writes befehl into the next job file and leaves its path in file.
+        /// </summary>
+        private void erzeugen(string befehl)
+        {
+            file = pfad + "\\job" + jzaehler + ".mpx";
+            File.WriteAllBytes(file, System.Text.Encoding.Default.GetBytes(befehl));
+            jzaehler++;
+        }
+
+        /// <summary>
+        /// Sends the file's bytes to port 9100 of the controller. abbruch tells whether it failed.
+        /// </summary>
+        private void befehlen(string path)
+        {
+            try
+            {
+                byte[] daten = File.ReadAllBytes(path);
+                TcpClient client = new TcpClient(tbIP.Text, 9100);
+                NetworkStream stream = client.GetStream();
+                stream.Write(daten, 0, daten.Length);
+                stream.Close();
+                client.Close();
+                abbruch = false;
+            }
+            catch
+            {
+                MessageBox.Show("An error occured - the job could not be sent to " + tbIP.Text + ".", "IXVATOR MP-Config 5.0", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                abbruch = true;
+            }
         }
     }
 }
