@@ -853,6 +853,7 @@ namespace CybeRa._0_Final
                     break;
             }
         }
+
         private void cmdConnect_Click(object sender, EventArgs e)
         {
             printinf = "";

@@ -2207,6 +2207,7 @@ namespace CybeRa._0_Final
             this.ResumeLayout(false);
 
         }
+
         private System.Windows.Forms.GroupBox gbPanel;
         private System.Windows.Forms.Button cmdShowConfigs;
         private System.Windows.Forms.WebBrowser webBrowser1;
