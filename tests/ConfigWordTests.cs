@@ -111,14 +111,14 @@ namespace CybeRa._0_Final.Tests
         [Test]
         public void ConverterCountsWhatDoesNotParseAsZero()
         {
-            foreach (string[] eingabe in new[] { new[] { "tbDez", "70000" }, new[] { "tbHex", "XYZ" }, new[] { "tbBin", "102" } })
+            string[] boxen = { "tbDez", "tbHex", "tbBin" }, eingaben = { "70000", "XYZ", "102" }, nullen = { "0", "0000", "0000000000000000" };
+            for (int i = 0; i < 3; i++)
             {
                 Ctl<TextBox>("tbDez").Text = "65535";
-                Ctl<TextBox>(eingabe[0]).Text = eingabe[1];
-                foreach (string[] null_ in new[] { new[] { "tbDez", "0" }, new[] { "tbHex", "0000" }, new[] { "tbBin", "0000000000000000" } })
-                    if (null_[0] != eingabe[0])
-                        Assert.AreEqual(null_[1], Ctl<TextBox>(null_[0]).Text, eingabe[1]);
-                Assert.IsFalse(Alle(form).OfType<CheckBox>().Any(c => c.Checked), eingabe[1]);
+                Ctl<TextBox>(boxen[i]).Text = eingaben[i];
+                for (int k = 0; k < 3; k++)
+                    Assert.AreEqual(k == i ? eingaben[i] : nullen[k], Ctl<TextBox>(boxen[k]).Text, eingaben[i]);
+                Assert.IsFalse(Alle(form).OfType<CheckBox>().Any(c => c.Checked), eingaben[i]);
             }
         }
 
