@@ -928,14 +928,14 @@ namespace CybeRa._0_Final
         }
 
         /// <summary>
-        /// Sends befehl as one job and reports meldung when it went out.
+        /// Sends befehl as one job and reports meldung, if any, when it went out.
         /// </summary>
         private void Senden(string befehl, string meldung)
         {
             this.befehl = befehl;
             erzeugen(befehl);
             befehlen(file);
-            if (abbruch == false)
+            if (abbruch == false && meldung != null)
                 Meldung(meldung, MessageBoxIcon.Information);
         }
 
@@ -949,9 +949,7 @@ namespace CybeRa._0_Final
                 return;
             if (kommando != null)
             {
-                befehl = esc + kommando;
-                erzeugen(befehl);
-                befehlen(file);
+                Senden(esc + kommando, null);
                 if (abbruch == true)
                     return;
             }
@@ -1139,8 +1137,9 @@ namespace CybeRa._0_Final
             string[] werte = new string[48];
             for (int i = 1; i <= 48; i++)
             {
-                if (f2.Controls["tbEEPROM" + i.ToString("00")].Text != Wort(i).Text)
-                    werte[i - 1] = f2.Controls["tbEEPROM" + i.ToString("00")].Text;
+                string neu = f2.Controls["tbEEPROM" + i.ToString("00")].Text;
+                if (neu != Wort(i).Text)
+                    werte[i - 1] = neu;
             }
             WorteSenden(werte, null, "Eeprom lines sent.");
         }
