@@ -46,5 +46,22 @@ namespace CybeRa._0_Final
             wr.Timeout = _timeOut;
             return wr;
         }
+
+        protected override WebResponse GetWebResponse(WebRequest request)
+        {
+            try
+            {
+                return base.GetWebResponse(request);
+            }
+            catch (WebException e)
+            {
+                // Mono keeps the connection of a request that timed out; once both connections to
+                // the controller are kept, every later request times out too. Closing them frees
+                // the way, also for those that PrinterInfo left.
+                if (e.Status == WebExceptionStatus.Timeout)
+                    ((HttpWebRequest)request).ServicePoint.CloseConnectionGroup(request.ConnectionGroupName);
+                throw;
+            }
+        }
     }
 }

@@ -47,21 +47,36 @@ class Controller
     static void Anfrage(HttpListenerContext k)
     {
         string funktion = Uri.UnescapeDataString(k.Request.Url.AbsolutePath).Replace("/mpxapi/", "");
+        int status = 200;
+        byte[] daten = new byte[0];
         try
         {
             string auth = k.Request.Headers["Authorization"] ?? "";
             if (!auth.StartsWith("Basic ") || Encoding.UTF8.GetString(Convert.FromBase64String(auth.Substring(6))) != "admin:admin")
             {
                 k.Response.AddHeader("WWW-Authenticate", "Basic realm=\"mpxapi\"");
-                Antwort(k, 401, funktion, new byte[0]);
-                return;
+                status = 401;
             }
-            lock (sperre)
-                Antwort(k, 200, funktion, Lesen(funktion));
+            else
+                lock (sperre)
+                    daten = Lesen(funktion);
         }
         catch (Exception e)
         {
-            Antwort(k, 404, funktion + " (" + e.Message + ")", new byte[0]);
+            status = 404;
+            funktion += " (" + e.Message + ")";
+        }
+        Console.WriteLine("HTTP " + funktion + (status == 200 ? "" : " " + status));
+        try
+        {
+            k.Response.StatusCode = status;
+            k.Response.ContentLength64 = daten.Length;
+            k.Response.OutputStream.Write(daten, 0, daten.Length);
+            k.Response.Close();
+        }
+        catch (Exception e)
+        {
+            Console.WriteLine("HTTP " + funktion + " not answered: " + e.Message);
         }
     }
 
@@ -97,20 +112,19 @@ class Controller
         return new byte[0];
     }
 
-    static void Antwort(HttpListenerContext k, int status, string funktion, byte[] daten)
-    {
-        Console.WriteLine("HTTP " + funktion + (status == 200 ? "" : " " + status));
-        k.Response.StatusCode = status;
-        k.Response.ContentLength64 = daten.Length;
-        k.Response.OutputStream.Write(daten, 0, daten.Length);
-        k.Response.Close();
-    }
-
     static void Job(TcpClient client)
     {
         MemoryStream ms = new MemoryStream();
-        using (client)
-            client.GetStream().CopyTo(ms);
+        try
+        {
+            using (client)
+                client.GetStream().CopyTo(ms);
+        }
+        catch (IOException e)
+        {
+            Console.WriteLine("JOB broken off after " + ms.Length + " bytes: " + e.Message);
+            return;
+        }
         byte[] daten = ms.ToArray();
         lock (sperre)
         {
