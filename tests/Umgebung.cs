@@ -172,7 +172,8 @@ namespace CybeRa._0_Final.Tests
         {
             Ctl<TextBox>("tbIP").Text = "127.0.0.1";
             Klick("cmdConnect");
-            Warten(() => Ctl<TextBox>("tbEEPROM64").Text != "", 5000, "the grid stays empty");
+            Warten(() => Ctl<TextBox>("tbEEPROM64").Text != "", 5000, "the grid stays empty; the stand-in's last lines: "
+                + string.Join(" | ", StandIn.Zeilen(logStart).Reverse().Take(6)));
         }
 
         public static void Warten(Func<bool> bedingung, int ms, string fehler)
