@@ -32,6 +32,8 @@ namespace CybeRa._0_Final.Tests
             prozess.Start();
             prozess.BeginOutputReadLine();
             Test.Warten(() => Zeilen(0).Length > 0, 20000, "the stand-in does not start");
+            // The first request of a process is slow under Mono: it comes here, not in a test.
+            Test.Lesen("getDisplay()");
         }
 
         [TearDown]
@@ -201,7 +203,7 @@ namespace CybeRa._0_Final.Tests
         }
 
         /// <summary>Reads an mpxapi function from the stand-in.</summary>
-        protected static string Lesen(string funktion)
+        public static string Lesen(string funktion)
         {
             WebClient wc = new WebClient();
             wc.Credentials = new NetworkCredential("admin", "admin");
