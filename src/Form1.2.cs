@@ -919,12 +919,12 @@ namespace CybeRa._0_Final
 
         private void Meldung(string text, MessageBoxIcon icon)
         {
-            MessageBox.Show(text, "IXVATOR MP-Config 5.0", MessageBoxButtons.OK, icon);
+            MessageBox.Show(text, this.Text, MessageBoxButtons.OK, icon);
         }
 
         private bool Frage(string text)
         {
-            return MessageBox.Show(text, "IXVATOR MP-Config 5.0", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+            return MessageBox.Show(text, this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
         }
 
         /// <summary>

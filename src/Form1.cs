@@ -2427,7 +2427,7 @@ namespace CybeRa._0_Final
             }
             catch
             {
-                MessageBox.Show("An error occured - the job could not be sent to " + tbIP.Text + ".", "IXVATOR MP-Config 5.0", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("An error occured - the job could not be sent to " + tbIP.Text + ".", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 abbruch = true;
             }
         }

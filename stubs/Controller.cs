@@ -1,7 +1,7 @@
 // Stand-in for the network printer controller, a device that this machine lacks. It is not the
-// device: it answers the two channels that the configuration program uses (see
-// ../shared/device.md), HTTP on 127.0.0.1:80 and raw jobs on 127.0.0.1:9100, keeps the little
-// state that they touch and prints one line for each request and each job. It emulates nothing
+// device: it answers the two channels that the configuration program uses, HTTP on
+// 127.0.0.1:80 and raw jobs on 127.0.0.1:9100, keeps the little state that they touch and
+// prints one line for each request and each job. It emulates nothing
 // more. Its start data are the files printerinfo.xml, eeprom.txt and fontbanks.txt beside it.
 using System;
 using System.Collections.Generic;

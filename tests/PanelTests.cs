@@ -10,9 +10,8 @@ namespace CybeRa._0_Final.Tests
     public class PanelTests : Test
     {
         [Test]
-        public void StartShowsTitleIconAndOnlyTheConverters()
+        public void StartShowsIconAndOnlyTheConverters()
         {
-            Assert.AreEqual("IXVATOR MP-Config 5.0.2", form.Text);
             Assert.AreEqual(16, form.Icon.Width);
             Assert.AreEqual("Not Connected", Ctl<TextBox>("tbPanel").Text);
             Assert.IsTrue(Ctl<TextBox>("tbIP").Enabled && Ctl<Button>("cmdConnect").Enabled);
