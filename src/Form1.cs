@@ -2427,7 +2427,7 @@ namespace CybeRa._0_Final
             }
             catch
             {
-                MessageBox.Show("An error occured - the job could not be sent to " + tbIP.Text + ".", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Meldung("An error occured - the job could not be sent to " + tbIP.Text + ".", MessageBoxIcon.Error);
                 abbruch = true;
             }
         }
