@@ -160,14 +160,7 @@ namespace CybeRa._0_Final
                    f2.comboStopBits.Text + "?", "IXVATOR MP-Config 5.0", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                 {
-                    //Login
-                    befehl = esc + "ec01429FF" + esc + "re";
-                    erzeugen(befehl);
-                    befehlen(file);
-                    System.Threading.Thread.Sleep(500);
-
                     //Changes
-                    befehl = esc + "es014";
                     string compostri = "";
                     // Built as 11 binary digits: 0-3 frame format, 4-7 speed, 8-10 flow control.
                     // Only the listed data/stop/parity combinations set the first four.
@@ -211,6 +204,21 @@ namespace CybeRa._0_Final
                     if (f2.comboFlowControl.Text == "XON/XOFF") oneEightHB += "011";
                     if (f2.comboFlowControl.Text == "None") oneEightHB += "000";
 
+                    // An unlisted combination, or a field left empty, gives fewer than 11 digits:
+                    // nothing is sent then, not even the login.
+                    if (oneEightHB.Length != 11)
+                    {
+                        Meldung("An error occured - no changes made.", MessageBoxIcon.Error);
+                        return;
+                    }
+
+                    //Login
+                    befehl = esc + "ec01429FF" + esc + "re";
+                    erzeugen(befehl);
+                    befehlen(file);
+                    System.Threading.Thread.Sleep(500);
+
+                    befehl = esc + "es014";
                     // über 16 bit dklg0 fegc dcba
                     compostri = "00" + oneEightHB.Substring(10, 1) + "0"
                                + oneEightHB.Substring(0, 1) + "00"
@@ -238,7 +246,8 @@ namespace CybeRa._0_Final
                     erzeugen(befehl);
                     befehlen(file);
 
-                    MessageBox.Show("Serial settings changed.\r\nPlease restart printer.", "IXVATOR MP-Config 5.0", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    if (abbruch == false)
+                        MessageBox.Show("Serial settings changed.\r\nPlease restart printer.", "IXVATOR MP-Config 5.0", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
         }
@@ -249,6 +258,7 @@ namespace CybeRa._0_Final
         /// </summary>
         private void PrinterInfo()
         {
+            HttpWebResponse webResponse = null;
             try
             {
 
@@ -257,7 +267,7 @@ namespace CybeRa._0_Final
                 NetworkCredential mycredentiel = new NetworkCredential(user, password);
                 webRequest.Credentials = mycredentiel;
                 webRequest.Timeout = 500;
-                HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse();
+                webResponse = (HttpWebResponse)webRequest.GetResponse();
                 Stream newStream = webResponse.GetResponseStream();
                 // Encoding.Default is the system ANSI codepage, not UTF-8.
                 StreamReader sr = new StreamReader(newStream, Encoding.Default);
@@ -268,6 +278,9 @@ namespace CybeRa._0_Final
             }
             catch
             {
+                // A read that fails after the answer came must still free its connection.
+                if (webResponse != null)
+                    webResponse.Close();
             }
         }
 
@@ -502,9 +515,10 @@ namespace CybeRa._0_Final
                 int nactcode = 0;
                 try
                 {
-                    // Entries are expected to start with a three-digit number. Anything not
-                    // parsing, or below 100, gives the error message and nothing is sent.
-                    nactcode = Convert.ToInt16(f2.cbMacro.Text.Substring(0, 3));
+                    // Entries are expected to start with the codepage's number, three or four
+                    // digits, before a space. Anything not parsing, or below 100, gives the error
+                    // message and nothing is sent.
+                    nactcode = Convert.ToInt16(f2.cbMacro.Text.Split(' ')[0]);
                 }
                 catch
                 {
@@ -512,8 +526,8 @@ namespace CybeRa._0_Final
                 }
                 if (nactcode >= 100)
                 {
-                    // Example: 437 becomes "1B5", padded to "01B5". Three digits never exceed 999
-                    // = 3E7, so four hex digits always suffice.
+                    // Example: 437 becomes "1B5", padded to "01B5"; 1252 becomes "04E4". An Int16
+                    // never exceeds 7FFF, so four hex digits always suffice.
                     string hex = nactcode.ToString("X").ToString();
                     hex = "0000" + hex;
                     hex = hex.Substring(hex.Length - 4, 4);
@@ -563,9 +577,8 @@ namespace CybeRa._0_Final
                 {
                     DateTime curr = DateTime.Now;
                     befehl = esc + "+c ";
-                    // The substrings below assume the current culture prints the date as
-                    // dd.MM.yyyy with two-digit day and month.
-                    string td = curr.Date.ToString();
+                    // Printed as dd.MM.yyyy whatever the regional format, for the substrings below.
+                    string td = curr.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture);
                     // Zero-pads to two digits: "0"+"7" keeps "07", and "0"+"15" keeps the last
                     // two, "15".
                     string t1 = "0" + curr.Hour.ToString();
@@ -587,6 +600,7 @@ namespace CybeRa._0_Final
             }
             catch
             {
+                Meldung("An error occured - no changes made.", MessageBoxIcon.Error);
             }
         }
 
@@ -630,11 +644,10 @@ namespace CybeRa._0_Final
             f2.cbMacro.Items.Add("Landscape");
             f2.cbMacro.Items.Add("Portrait 180°");
             f2.cbMacro.Items.Add("Landscape 180°");
-            // Replaces printinf with one character. Every handler shown calls PrinterInfo before
-            // parsing, so the full page is fetched again next time. "PrintDirection value=" is 21
-            // characters; +22 skips one more.
-            printinf = printinf.Substring(printinf.IndexOf("PrintDirection value=") + 22, 1);
-            switch (printinf)
+            // "PrintDirection value=" is 21 characters; +22 skips one more. printinf stays whole
+            // for the other handlers.
+            string richtung = printinf.Substring(printinf.IndexOf("PrintDirection value=") + 22, 1);
+            switch (richtung)
             {
                 case "0":
                     f2.cbMacro.Text = "Portrait";
@@ -739,11 +752,13 @@ namespace CybeRa._0_Final
             double dot = 0;
             double mm = 0;
 
-            // Periods become commas, so input parses with a comma decimal separator. Replacing
-            // Text moves the caret to the start, which is why it is put back at the end below.
-            tbInch.Text = tbInch.Text.Replace('.', ',');
-            tbMilli.Text = tbMilli.Text.Replace('.', ',');
-            tbDot.Text = tbDot.Text.Replace('.', ',');
+            // Periods and commas become the regional decimal separator, so input parses with
+            // either. Replacing Text moves the caret to the start, which is why it is put back at
+            // the end below.
+            string trenner = NumberFormatInfo.CurrentInfo.NumberDecimalSeparator;
+            tbInch.Text = tbInch.Text.Replace('.', ',').Replace(",", trenner);
+            tbMilli.Text = tbMilli.Text.Replace('.', ',').Replace(",", trenner);
+            tbDot.Text = tbDot.Text.Replace('.', ',').Replace(",", trenner);
 
             switch (Wandler)
             {
@@ -752,10 +767,10 @@ namespace CybeRa._0_Final
                     // prüfen ob das letzte Zeichen ein Nachkomma-Trenner ist
                     try
                     {
-                        // A trailing comma means a decimal is still being typed. Returning keeps
-                        // the text as is. Empty text makes Substring throw, and then parsing
+                        // A trailing separator means a decimal is still being typed. Returning
+                        // keeps the text as is. Empty text makes Substring throw, and then parsing
                         // yields 0.
-                        if (tbDot.Text.Substring(tbDot.Text.Length - 1, 1) == ",")
+                        if (tbDot.Text.Substring(tbDot.Text.Length - 1, 1) == trenner)
                         {
                             tbDot.SelectionStart = tbDot.Text.Length;
                             return;
@@ -788,7 +803,7 @@ namespace CybeRa._0_Final
                     // prüfen ob das letzte Zeichen ein Nachkomma-Trenner ist
                     try
                     {
-                        if (tbMilli.Text.Substring(tbMilli.Text.Length - 1, 1) == ",")
+                        if (tbMilli.Text.Substring(tbMilli.Text.Length - 1, 1) == trenner)
                         {
                             tbMilli.SelectionStart = tbMilli.Text.Length;
                             return;
@@ -823,7 +838,7 @@ namespace CybeRa._0_Final
                     // prüfen ob das letzte Zeichen ein Nachkomma-Trenner ist
                     try
                     {
-                        if (tbInch.Text.Substring(tbInch.Text.Length - 1, 1) == ",")
+                        if (tbInch.Text.Substring(tbInch.Text.Length - 1, 1) == trenner)
                         {
                             tbInch.SelectionStart = tbInch.Text.Length;
                             return;

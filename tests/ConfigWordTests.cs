@@ -1,7 +1,9 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -143,6 +145,14 @@ namespace CybeRa._0_Final.Tests
             Assert.AreEqual("2 50,8", Ctl<TextBox>("tbInch").Text + " " + Ctl<TextBox>("tbMilli").Text);
             Ctl<TextBox>("tbInch").Text = "1.5";
             Assert.AreEqual("450 38,1", Ctl<TextBox>("tbDot").Text + " " + Ctl<TextBox>("tbMilli").Text);
+        }
+
+        [Test]
+        public void DotMilliInchTakesACommaAlsoWhereTheDecimalSeparatorIsAPoint()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            Ctl<TextBox>("tbInch").Text = "2,5";
+            Assert.AreEqual("750 63.5 2.5", Ctl<TextBox>("tbDot").Text + " " + Ctl<TextBox>("tbMilli").Text + " " + Ctl<TextBox>("tbInch").Text);
         }
     }
 }

@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -32,6 +34,26 @@ namespace CybeRa._0_Final.Tests
             Klick("cmdV24");
             // 7/2/Even 0000, 19200 0001, XON/XOFF 011: bits 00 1 0 0 00 0001 000 01 = 2021.
             ErwarteJobs("<ESC>ec01429FF<ESC>re", "<ESC>es0142021<ESC>re");
+        }
+
+        [Test]
+        public void V24SendsNothingForAnUnlistedCombinationAndReportsAFailedSend()
+        {
+            // 8 data bits with 2 stop bits and Even parity are no listed combination.
+            Antwort(Dialog<Form7>(f =>
+            {
+                f.comboParity.Text = "Even";
+                f.comboStopBits.Text = "2";
+                Alle(f).OfType<Button>().Single().PerformClick();
+            }), Knopf("Yes"), Knopf("OK"));
+            Klick("cmdV24");
+            Ctl<TextBox>("tbIP").Text = "127.0.0.2";
+            Antwort(Dialog<Form7>(f => Alle(f).OfType<Button>().Single().PerformClick()), Knopf("Yes"), Knopf("OK"), Knopf("OK"));
+            Klick("cmdV24");
+            string fehler = "An error occured - the job could not be sent to 127.0.0.2.";
+            Assert.AreEqual(new[] { "Change serial settings to RTS/CTS, 9600, 8, Even, 2?", "An error occured - no changes made.",
+                "Change serial settings to RTS/CTS, 9600, 8, None, 1?", fehler, fehler }, meldungen);
+            Assert.IsEmpty(Jobs());
         }
 
         /// <summary>Chooses wahl in Form5, after checking the current value and the list.</summary>
@@ -69,7 +91,8 @@ namespace CybeRa._0_Final.Tests
         public void CodepageSendsTheNumberInHex()
         {
             Waehle("cmdCodepage", "437 USA", 55, "850 Multilingual");
-            ErwarteJobs("<ESC>ee005 0352<ESC>re");
+            Waehle("cmdCodepage", "437 USA", 55, "1252 Windows Latin 1");
+            ErwarteJobs("<ESC>ee005 0352<ESC>re", "<ESC>ee005 04E4<ESC>re");
         }
 
         [Test]
@@ -113,6 +136,12 @@ namespace CybeRa._0_Final.Tests
             StringAssert.StartsWith("Current controller time: 13.12.2026 - 09:30:00", meldungen[0]);
             ErwarteJobs(Jobs().FirstOrDefault());
             StringAssert.StartsWith("<ESC>+c " + DateTime.Now.ToString("yyyy MM 1 dd "), Jobs()[0]);
+            // The same in a regional format that puts the year first.
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("ja-JP");
+            Antwort(Knopf("Yes"), Knopf("OK"));
+            Klick("cmdTime");
+            Warten(() => Jobs().Length == 2, 3000, "no second job");
+            StringAssert.StartsWith("<ESC>+c " + DateTime.Now.ToString("yyyy MM 1 dd "), Jobs()[1]);
         }
 
         [Test]

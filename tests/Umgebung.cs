@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -60,11 +61,13 @@ namespace CybeRa._0_Final.Tests
         System.Windows.Forms.Timer timer;
         Form offen;
         int ticks, logStart;
+        CultureInfo kultur;
 
         [SetUp]
         public void Oeffnen()
         {
             meldungen.Clear();
+            kultur = Thread.CurrentThread.CurrentCulture;
             form = new Form1();
             form.Show();
             logStart = StandIn.Zeilen(0).Length;
@@ -77,6 +80,7 @@ namespace CybeRa._0_Final.Tests
         [TearDown]
         public void Schliessen()
         {
+            Thread.CurrentThread.CurrentCulture = kultur;
             timer.Dispose();
             form.Close();
             form.Dispose();
